@@ -33,7 +33,7 @@ public class ScoreSystem : MonoBehaviour
         if(PlayerPoints.points > PlayerPrefs.GetInt("Highscore")){
         
        
-            PlayerPrefs.SetInt("Highscore", PlayerPoints.currentPoints);
+            PlayerPrefs.SetInt("Highscore", PlayerPoints.points);
             highscoreTMP.text = PlayerPoints.points.ToString();
         }
     }

@@ -1,0 +1,4 @@
+public class PlayerPoints
+{
+    public static int points;
+}
